@@ -304,16 +304,14 @@ namespace MISLib
         //测试连接
         private void TestConneting_Click(object sender, System.EventArgs e)
         {
-            Testconnecting();
-            // istest holds the result of the test just run above.
-            if (istest)
+            if (Testconnecting())
             {
                 Cneop.Util.ShowNotice.ShowInfo("成功连接到数据服务器!");
             }
         }
         /// <summary>
         /// Returns false without connecting if any CheckUtil.isEmpty check fails. The user ID is
-        /// checked even when Windows sign-in is chosen.
+        /// checked only when SQL Server sign-in is chosen.
         /// </summary>
         public virtual bool Testconnecting()
         {
@@ -326,7 +324,7 @@ namespace MISLib
             {
                 return false;
             }
-            if (!Cneop.Util.CheckUtil.isEmpty(tebServerName, "用户名"))
+            if (rbSqlServer.Checked && !Cneop.Util.CheckUtil.isEmpty(tebServerName, "用户名"))
             {
                 return false;
             }
