@@ -173,6 +173,7 @@ namespace MISLib.BaseClass
             this.dgvChoice.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle1;
             this.dgvChoice.BackgroundColor = System.Drawing.Color.White;
             this.dgvChoice.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dgvChoice.ContextMenuStrip = this.cmsChose;
             this.dgvChoice.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.Choice});
             dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;

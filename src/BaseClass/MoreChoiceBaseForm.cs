@@ -18,6 +18,7 @@ namespace MISLib.BaseClass
         }
         private void dgvChoice_CellClick(object sender, DataGridViewCellEventArgs e)
         {
+            OndgvChoice_CellClick(sender, e);
         }
 
         /// <summary>

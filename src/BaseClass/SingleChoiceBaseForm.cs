@@ -195,6 +195,7 @@ namespace MISLib.BaseClass
             this.dgvInformation.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle1;
             this.dgvInformation.BackgroundColor = System.Drawing.Color.White;
             this.dgvInformation.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dgvInformation.ContextMenuStrip = this.cmsDel;
             dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle2.BackColor = System.Drawing.SystemColors.Window;
             dataGridViewCellStyle2.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));

@@ -19,16 +19,45 @@ namespace MISLib.Tests
         [Fact]
         public void BaseInfoForm_InMdiMain_ShowsExactlyTheButtonsGrantedForItsModule()
         {
-            using (MDIMainBaseForm main = new MDIMainBaseForm())
+            BaseInfoForm child = new BaseInfoForm();
+            using (Mdi.Open(child, "BaseInfoForm/toolIncrease", "BaseInfoForm/toolPrint", "OtherForm/toolDelete"))
             {
-                main.GrantPermission("BaseInfoForm", "toolIncrease");
-                main.GrantPermission("BaseInfoForm", "toolPrint");
-                main.GrantPermission("OtherForm", "toolDelete");
-                main.Show();
-                BaseInfoForm child = new BaseInfoForm { MdiParent = main };
-                child.Show();
-
                 Assert.Equal(new[] { "toolPrint", "toolIncrease" }, VisibleGated(child));
+            }
+        }
+
+        [Fact]
+        public void BaseInfoOptForm_InMdiMain_ShowsTheGrantedButtonsAndHidesTheMoveButtons()
+        {
+            BaseInfoOptForm child = new BaseInfoOptForm();
+            using (Mdi.Open(child, "BaseInfoOptForm/toolVerify", "BaseInfoOptForm/toolDelete", "BaseInfoForm/toolModify"))
+            {
+                Assert.Equal(new[] { "toolDelete", "toolVerify" }, VisibleGated(child));
+                Bar bar = (Bar)child.Controls["barNavigation"];
+                Assert.False(bar.Items["toolMoveUp"].Visible);
+                Assert.False(bar.Items["toolMoveDown"].Visible);
+            }
+        }
+
+        [Fact]
+        public void WithoutParentForm_AllGatedButtonsAreHidden()
+        {
+            using (BaseInfoOptForm form = new BaseInfoOptForm())
+            {
+                form.Show();
+                Assert.Empty(VisibleGated(form));
+            }
+        }
+
+        [Fact]
+        public void SetNoPopedom_AfterTheCheckShowsAddModifyAndDelete()
+        {
+            using (TestInfoForm form = new TestInfoForm())
+            {
+                form.Show();
+                Assert.Empty(VisibleGated(form));
+                form.NoPopedom();
+                Assert.Equal(new[] { "toolIncrease", "toolModify", "toolDelete" }, VisibleGated(form));
             }
         }
     }
