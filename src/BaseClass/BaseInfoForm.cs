@@ -479,7 +479,7 @@ namespace MISLib.BaseClass
             {
                 // Draws the 1-based row number in the row header, 20 px right of and 5 px below
                 // the row's top-left corner. Row index 0 shows "1" and row index 9 shows "10".
-                e.Graphics.DrawString((e.RowIndex + 1).ToString(), e.InheritedRowStyle.Font, brush, e.RowBounds.Location.X + 20, e.RowBounds.Location.Y + 5);
+                e.Graphics.DrawString((e.RowIndex + 1).ToString(), this.dgvBasicData.RowHeadersDefaultCellStyle.Font, brush, e.RowBounds.Location.X + 20, e.RowBounds.Location.Y + 5);
             }
         }
         /// <summary>

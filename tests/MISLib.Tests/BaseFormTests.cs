@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Reflection;
@@ -66,26 +67,41 @@ namespace MISLib.Tests
         }
 
         [Fact]
-        public void BaseInfoForm_RowHeaderShowsTheOneBasedRowNumber()
+        public void BaseInfoForm_RowHeadersShowTheOneBasedRowNumbersWhenTheGridPaintsItself()
         {
-            using (TestInfoForm form = new TestInfoForm())
+            TestInfoForm form = new TestInfoForm();
+            using (Mdi.Open(form))
             {
-                DataGridView grid = WithOneRow(form.Grid);
-                DataGridViewCellStyle style = grid.RowHeadersDefaultCellStyle;
-                Rectangle row = new Rectangle(0, 40, 120, 23);
-                Func<Action<Graphics>, Bitmap> draw = paint =>
+                DataGridView grid = form.Grid;
+                grid.Columns.Add("Code", "编码");
+                grid.Columns.Add("Name", "名称");
+                grid.Rows.Add("A01", "螺丝");
+                grid.Rows.Add("A02", "螺母");
+                grid.Rows.Add("A03", "垫片");
+                Func<Bitmap> paint = () =>
                 {
-                    Bitmap bitmap = new Bitmap(120, 80);
-                    using (Graphics graphics = Graphics.FromImage(bitmap))
-                    {
-                        paint(graphics);
-                    }
+                    Bitmap bitmap = new Bitmap(grid.Width, grid.Height);
+                    grid.DrawToBitmap(bitmap, new Rectangle(Point.Empty, grid.Size));
                     return bitmap;
                 };
+                Dictionary<int, Rectangle> rows = new Dictionary<int, Rectangle>();
+                grid.RowPostPaint += (sender, e) => rows[e.RowIndex] = e.RowBounds;
+                Bitmap painted = paint();
+                Assert.Equal(new[] { 0, 1, 2 }, rows.Keys.OrderBy(row => row));
 
-                Bitmap painted = draw(g => Raise(grid, "OnRowPostPaint", new DataGridViewRowPostPaintEventArgs(grid, g, row, row, 9, DataGridViewElementStates.Visible, "", style, false, false)));
-                Bitmap expected = draw(g => g.DrawString("10", style.Font, new SolidBrush(style.ForeColor), 20, 45));
-                Assert.True(Enumerable.Range(0, 120 * 80).All(i => painted.GetPixel(i % 120, i / 120) == expected.GetPixel(i % 120, i / 120)));
+                // The grid painted again without the form's row-number handler, then each number drawn by hand where it belongs.
+                grid.RowPostPaint -= (DataGridViewRowPostPaintEventHandler)Delegate.CreateDelegate(typeof(DataGridViewRowPostPaintEventHandler), form,
+                    typeof(BaseInfoForm).GetMethod("dgvBasicData_RowPostPaint", BindingFlags.NonPublic | BindingFlags.Instance));
+                Bitmap expected = paint();
+                DataGridViewCellStyle style = grid.RowHeadersDefaultCellStyle;
+                using (Graphics graphics = Graphics.FromImage(expected))
+                {
+                    foreach (KeyValuePair<int, Rectangle> row in rows)
+                    {
+                        graphics.DrawString((row.Key + 1).ToString(), style.Font, new SolidBrush(style.ForeColor), row.Value.X + 20, row.Value.Y + 5);
+                    }
+                }
+                Assert.True(Enumerable.Range(0, grid.Width * grid.Height).All(i => painted.GetPixel(i % grid.Width, i / grid.Width) == expected.GetPixel(i % grid.Width, i / grid.Width)));
             }
         }
 
