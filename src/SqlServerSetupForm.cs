@@ -271,10 +271,10 @@ namespace MISLib
         /// </summary>
         protected virtual void OnLoad()
         {
-            tebDataSource.Text = ConfigurationManager .AppSettings ["Data Source"].ToString() ;
-            tebSourceName.Text = ConfigurationManager.AppSettings["initial catalog"].ToString();
-            tebServerName.Text = ConfigurationManager.AppSettings["User ID"].ToString();
-            tebServerPwd.Text=ConfigurationManager.AppSettings["Password"].ToString();   
+            tebDataSource.Text = ConfigurationManager .AppSettings ["Data Source"] ;
+            tebSourceName.Text = ConfigurationManager.AppSettings["initial catalog"];
+            tebServerName.Text = ConfigurationManager.AppSettings["User ID"];
+            tebServerPwd.Text=ConfigurationManager.AppSettings["Password"];   
             string wayToCheck = ConfigurationManager.AppSettings["Integrated Security"];
             rbWindows.Checked = wayToCheck != null && wayToCheck == "0";
             rbSqlServer.Checked = !rbWindows.Checked;

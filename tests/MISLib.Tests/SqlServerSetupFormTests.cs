@@ -91,6 +91,19 @@ namespace MISLib.Tests
                 Assert.False(Get<TextBox>(form, "tebServerName").Enabled);
                 Assert.False(Get<TextBox>(form, "tebServerPwd").Enabled);
             }
+            // 首次运行：配置文件里只有服务器名
+            File.WriteAllText(this.file, this.original);
+            SetConfigure.GetConfigureInstance().UpdateAppSetting("Data Source", "127.0.0.1," + Port);
+            using (SqlServerSetupForm form = new SqlServerSetupForm())
+            {
+                form.Show();
+                Assert.False(form.IsDisposed);
+                Assert.Equal("127.0.0.1," + Port, Get<TextBox>(form, "tebDataSource").Text);
+                Assert.Equal("", Get<TextBox>(form, "tebSourceName").Text);
+                Assert.Equal("", Get<TextBox>(form, "tebServerName").Text);
+                Assert.Equal("", Get<TextBox>(form, "tebServerPwd").Text);
+                Assert.True(Get<RadioButton>(form, "rbSqlServer").Checked);
+            }
         }
 
         [Fact]
