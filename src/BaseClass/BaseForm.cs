@@ -25,7 +25,7 @@ namespace MISLib.BaseClass
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.ResumeLayout(false);
         }   
-        private void FrmMain3_MdiChildActivate(object sender, System.EventArgs e)
+        private void BaseForm_MdiChildActivate(object sender, System.EventArgs e)
         {
             UpdateTitle();
         }
@@ -97,7 +97,7 @@ namespace MISLib.BaseClass
             this.Text = "根基类";
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
             this.Load += new System.EventHandler(this.BaseForm_Load);
-            this.MdiChildActivate += new System.EventHandler(this.FrmMain3_MdiChildActivate);
+            this.MdiChildActivate += new System.EventHandler(this.BaseForm_MdiChildActivate);
             this.ResumeLayout(false);
 
         }
